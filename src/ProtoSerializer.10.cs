@@ -193,7 +193,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // TeamIndex is always written, even when zero; a negative index takes a ten-byte varint,
         // like any negative int32.
         int num = ((global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo)a).TeamIndex;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         if (((global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo)a).TcpAddress is string tcpAddress)
         {
@@ -219,7 +219,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // 0 for the round trip to hold.
         if (gameType != global::VelmeNix.Client.Api.V1.Matchmaking2.GameType.TOURNAMENT)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
             switch (gameType)
             {
                 // Any GameType value outside the four known members fails here rather than writing
@@ -247,7 +247,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         global::VelmeNix.Client.Api.V1.Matchmaking2.GameMode gameMode = ((global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo)a).GameMode;
         // GameMode has no member mapped to 0, so unlike GameType it is always written; a GameMode
         // holding its zero value falls to the default branch and throws.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
         switch (gameMode)
         {
             // An unknown or zero GameMode throws, so a GameRoomInfo cannot be serialized until
@@ -524,7 +524,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // Number is always written, even when zero, so a division numbered 0 still shows up on the
         // wire.
         int number = ((global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Division)a).Number;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(number, b);
     }
 
@@ -611,7 +611,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         if (gameMode.HasValue)
         {
             global::VelmeNix.Client.Api.V1.Matchmaking2.GameMode valueOrDefault = gameMode.GetValueOrDefault();
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             switch (valueOrDefault)
             {
                 case global::VelmeNix.Client.Api.V1.Matchmaking2.GameMode.GUIDED:

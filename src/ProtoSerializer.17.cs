@@ -82,12 +82,12 @@ public sealed partial class ProtoSerializer : TypeModel
         int num2;
         if ((num2 = instance.PriceInHard) != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         if ((num2 = instance.PriceInToken) != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
     }

@@ -141,7 +141,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     // arrives.
     if(obj.CandidateMinimalRating != null)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.CandidateMinimalRating.Value, dest);
     }
     if(obj.CountryFlag != null)
@@ -151,7 +151,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     if(obj.HideAtRecommendedClans != null)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(obj.HideAtRecommendedClans.Value, dest);
     }
     }
@@ -242,7 +242,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     // so the value still round-trips.
     if(obj.ClanId != default(long))
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(obj.ClanId, dest);
     }
     if(obj.Source != null)
@@ -330,7 +330,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if(obj.Statuses != null)
     foreach(var item in obj.Statuses)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch(item)
         {
             case global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Candidate:
@@ -414,7 +414,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         var sub = global::ProtoBuf.ProtoReader.StartSubItem(source);
         // Varints are read until the packed sub-item's length is used up. An empty packed run adds
         // no values, but a new array is still built below.
-        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
         {
             switch (__raw = source.ReadInt32())
         {case 0:

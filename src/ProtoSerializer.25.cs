@@ -41,7 +41,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // A store equal to default(Store) is never written, so the receiver cannot tell it
             // apart from an absent field.
             if (x != default) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 // Each member's wire number is spelled out instead of casting the enum, so the
                 // numbers stay fixed even if the enum is renumbered. SKIP sits at 100, and 12 to
                 // 99 are unused. A Store value with no case throws, so a new member needs a case
@@ -379,7 +379,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             int x = value.level;
             if (x != default) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x, dest);
             }
         }
@@ -409,7 +409,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             int x = value.currentCount;
             if (x != default) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x, dest);
             }
         }

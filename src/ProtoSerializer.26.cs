@@ -2,16 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using VelmeNix.Client.Message;
-using VelmeNix.Client.Message.Battle.Command;
 using VelmeNix.Client.Message.Battle.Event;
-using VelmeNix.Client.Message.Battle.Event.Payload;
-using VelmeNix.Client.Message.Lobby;
-using VelmeNix.Client.Message.Lobby.Request;
-using VelmeNix.Client.Message.Lobby.Response;
-using VelmeNix.Client.Message.Misc;
-using VelmeNix.Client.Message.Replay;
-using VelmeNix.Common.Bot.Object;
-using VelmeNix.Common.Core.Object;
 
 public sealed partial class ProtoSerializer : TypeModel {
     /// <summary>

@@ -1,15 +1,8 @@
 using System;
 using System.Collections.Generic;
 using VelmeNix.Client.Message;
-using VelmeNix.Client.Message.Auth;
 using VelmeNix.Client.Message.Battle;
 using VelmeNix.Client.Message.Battle.Event;
-using VelmeNix.Client.Message.Building;
-using VelmeNix.Client.Message.Chat;
-using VelmeNix.Client.Message.Control;
-using VelmeNix.Client.Message.Error;
-using VelmeNix.Client.Message.Friend;
-using VelmeNix.Client.Message.Mobile;
 using ProtoBuf.Meta;
 public sealed partial class ProtoSerializer : TypeModel
 {

@@ -195,7 +195,7 @@ public sealed partial class ProtoSerializer : TypeModel
       // same on the wire.
       if (__value != default(int))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__value, dest);
       }
     }
@@ -203,7 +203,7 @@ public sealed partial class ProtoSerializer : TypeModel
       var __value = instance.kills;
       if (__value != default(int))
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__value, dest);
       }
     }
@@ -211,7 +211,7 @@ public sealed partial class ProtoSerializer : TypeModel
       var __value = instance.scores;
       if (__value != default(int))
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__value, dest);
       }
     }
@@ -219,7 +219,7 @@ public sealed partial class ProtoSerializer : TypeModel
       var __value = instance.soft;
       if (__value != default(int))
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__value, dest);
       }
     }
@@ -227,7 +227,7 @@ public sealed partial class ProtoSerializer : TypeModel
       var __value = instance.hard;
       if (__value != default(int))
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__value, dest);
       }
     }
@@ -235,7 +235,7 @@ public sealed partial class ProtoSerializer : TypeModel
       var __value = instance.exp;
       if (__value != default(int))
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__value, dest);
       }
     }
@@ -243,7 +243,7 @@ public sealed partial class ProtoSerializer : TypeModel
       var __value = instance.damage;
       if (__value != default(int))
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__value, dest);
       }
     }
@@ -251,7 +251,7 @@ public sealed partial class ProtoSerializer : TypeModel
       var __value = instance.capturedPoints;
       if (__value != default(int))
       {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__value, dest);
       }
     }

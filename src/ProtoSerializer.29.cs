@@ -24,7 +24,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// whatever value the target object already had.
 		if (battleBuffKind != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			BattleBuffKind value = battleBuffKind;
 			if (value == BattleBuffKind.Combat)
 			{
@@ -56,19 +56,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		Int16 total = obj.Total;
 		if (total != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt16(total, dest);
 		}
 		Int16 personal = obj.Personal;
 		if (personal != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt16(personal, dest);
 		}
 		Int16 clan = obj.Clan;
 		if (clan != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt16(clan, dest);
 		}
 	}
@@ -191,7 +191,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		int sessionId = obj.SessionId;
 		if (sessionId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(sessionId, dest);
 		}
 		ClientBuffInfo[] buffsList = obj.BuffsList;
@@ -624,13 +624,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		// held, which is 0 for a new object.
 		if (fromTime != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(fromTime, dest);
 		}
 		long toTime = obj.toTime;
 		if (toTime != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(toTime, dest);
 		}
 	}
@@ -713,7 +713,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// UpgradeType with underlying value zero is omitted, just as Kind is.
 		if (type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			UpgradeType value = type;
 			if (value == UpgradeType.Mech)
 			{
@@ -749,13 +749,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		// Level and rank of zero are not written, and a reader into a new object sees them as 0.
 		if (level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(level, dest);
 		}
 		int rank = obj.rank;
 		if (rank != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(rank, dest);
 		}
 	}

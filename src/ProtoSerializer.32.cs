@@ -4,9 +4,6 @@ using ProtoBuf.Meta;
 using VelmeNix.Client;
 using VelmeNix.Client.Message;
 using VelmeNix.Client.Message.Gacha;
-using VelmeNix.Client.Request;
-using VelmeNix.Client.Response;
-using VelmeNix.Client.Exception;
 
 // Serializer for ClientCommons
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel

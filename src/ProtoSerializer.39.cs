@@ -1,5 +1,4 @@
 using VelmeNix.Client.Message;
-using VelmeNix.Core.Message;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;

@@ -96,7 +96,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (instance.NameValidationResult != global::VelmeNix.Client.Api.V1.Clans.ClanValidationResult.UNKNOWN)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::VelmeNix.Client.Api.V1.Clans.ClanValidationResult ClanValidationResult = instance.NameValidationResult;
 			// The numbers 0 to 4 are the wire encoding and must stay in step with the switch in
 			// Read. Renumbering one side alone would change results as they cross the network.
@@ -126,7 +126,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (instance.AbbreviationValidationResult != global::VelmeNix.Client.Api.V1.Clans.ClanValidationResult.UNKNOWN)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::VelmeNix.Client.Api.V1.Clans.ClanValidationResult ClanValidationResult = instance.AbbreviationValidationResult;
 			switch (ClanValidationResult)
 			{
@@ -156,7 +156,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			return;
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::VelmeNix.Client.Api.V1.Clans.ClanValidationResult ClanValidationResult3 = instance.SloganValidationResult;
 		switch (ClanValidationResult3)
 		{
@@ -628,7 +628,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		long ClanId = instance.ClanId;
 		if (ClanId != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(ClanId, dest);
 		}
 	}

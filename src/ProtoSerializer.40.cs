@@ -20,13 +20,13 @@ public sealed partial class ProtoSerializer : TypeModel
         // 05, since the header is (1 << 3) | 0 = 8.
         if (place != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(place, writer);
         }
         int scores = obj.scores;
         if (scores != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(scores, writer);
         }
         Friend player = obj.player;
@@ -129,7 +129,7 @@ public sealed partial class ProtoSerializer : TypeModel
         long registerTime = obj.RegisterTime;
         if (registerTime != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(registerTime, writer);
         }
         // WriteInt32 sign-extends, so a negative Influence takes ten bytes on the wire while small
@@ -137,7 +137,7 @@ public sealed partial class ProtoSerializer : TypeModel
         int influence = obj.Influence;
         if (influence != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(influence, writer);
         }
         string storeName = obj.StoreName;
@@ -281,37 +281,37 @@ public sealed partial class ProtoSerializer : TypeModel
         int playerCount = obj.InviteePlayerCount;
         if (playerCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(playerCount, writer);
         }
         long playerReward = obj.InviteePlayerReward;
         if (playerReward != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerReward, writer);
         }
         int postCount = obj.InvitePostCount;
         if (postCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(postCount, writer);
         }
         long postReward = obj.InvitePostReward;
         if (postReward != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(postReward, writer);
         }
         int sentCount = obj.SentInviteCount;
         if (sentCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sentCount, writer);
         }
         long sentReward = obj.SentInviteReward;
         if (sentReward != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt64(sentReward, writer);
         }
         List<Referral> invitees = obj.Invitees;
@@ -593,7 +593,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // 08 03.
         foreach (RenameError renameError in (List<RenameError>) errors)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (renameError)
             {
                 case RenameError.NAME_EXIST:
@@ -676,7 +676,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     // The packed block is read until its length is used up. EndSubItem must follow
                     // so the reader resumes after the block.
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
                         Collection<RenameError> targetList = renameErrorList1;
                         int value = reader.ReadInt32();
@@ -741,7 +741,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // being written.
         foreach (RenameError renameError in (List<RenameError>) obj)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (renameError)
             {
                 case RenameError.NAME_EXIST:
@@ -819,7 +819,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 // Values inside a packed block carry no headers. HasSubValue stops at the end of
                 // the block's length.
-                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                 {
                     Collection<RenameError> renameErrorList = obj;
                     int value = reader.ReadInt32();

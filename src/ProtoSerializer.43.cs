@@ -12,7 +12,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// instances of classes derived from it, and those are written by that class's overload. A null
     /// value passes a cast to a class type unchanged and reaches Write as null.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 		// Keys are positional and are not derived from the types. Inserting a type in the middle
 		// would shift every later number, so a key held or computed elsewhere for one of those

@@ -103,7 +103,7 @@ public sealed partial class ProtoSerializer:TypeModel
             var millisTillGameStart=(long?)obj.MillisTillGameStart;
             if(millisTillGameStart!=null)
             {
-                ProtoWriter.WriteFieldHeader(6,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(6,WireType.Variant,writer);
                 ProtoWriter.WriteInt64((long)millisTillGameStart,writer);
             }
         }
@@ -121,7 +121,7 @@ public sealed partial class ProtoSerializer:TypeModel
             // The bool is always emitted. On read, an absent field 8 leaves the property
             // untouched, so the round trip only holds when the target starts out false.
             var allowSingleTeamGame=(bool)obj.AllowSingleTeamGame;
-            ProtoWriter.WriteFieldHeader(8,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(8,WireType.Variant,writer);
             ProtoWriter.WriteBoolean(allowSingleTeamGame,writer);
         }
     }
@@ -205,7 +205,7 @@ public sealed partial class ProtoSerializer:TypeModel
             // mode that equals the default can therefore never be sent in this message.
             if(gameMode!=default(VelmeNix.Client.Api.V1.Matchmaking2.GameMode))
             {
-                ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
                 switch(gameMode)
                 {
                     default:
@@ -388,7 +388,7 @@ public sealed partial class ProtoSerializer:TypeModel
             var gameMode=(VelmeNix.Client.Api.V1.Matchmaking2.GameMode?)obj.GameMode;
             if(gameMode is { } gameModeValue)
             {
-                ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
                 switch(gameModeValue)
                 {
                     default:
@@ -426,7 +426,7 @@ public sealed partial class ProtoSerializer:TypeModel
             var onlyPromoPresets=(bool?)obj.OnlyPromoPresets;
             if(onlyPromoPresets is { } onlyPromoPresetsValue)
             {
-                ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
                 ProtoWriter.WriteBoolean(onlyPromoPresetsValue,writer);
             }
         }
@@ -533,7 +533,7 @@ public sealed partial class ProtoSerializer:TypeModel
             var gameMode=(VelmeNix.Client.Api.V1.Matchmaking2.GameMode?)obj.GameMode;
             if(gameMode is { } gameModeValue)
             {
-                ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
                 switch(gameModeValue)
                 {
                     default:

@@ -36,7 +36,7 @@ public sealed partial class ProtoSerializer : TypeModel
     /// a non-null value must be an instance of the type the key names. Source must be positioned at
     /// that message's data. A key that matches no case reads nothing from source and yields null.
     /// </summary>
-    protected internal object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Every case returns, so there is no fall-through and the order of the cases has no
         // effect. C# rejects a repeated case label, so two types can never share a key here. The

@@ -7,7 +7,6 @@ using VelmeNix.Client.Api.V1.Players;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ClientCommonsSerializer {
     public sealed partial class ProtoSerializer : TypeModel {
         /// <summary>
         /// Reads a SystemTextMessage record by record until ReadFieldHeader returns 0 at the end of
@@ -211,7 +210,7 @@ namespace ClientCommonsSerializer {
             // already holds a non-zero CreatedAt keeps it when merging a message whose value is 0.
             if (createdAt != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(createdAt, dest);
             }
         }
@@ -333,7 +332,7 @@ namespace ClientCommonsSerializer {
             long clanId = instance.ClanId;
             if (clanId != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(clanId, dest);
             }
 
@@ -854,4 +853,3 @@ namespace ClientCommonsSerializer {
             return reference;
         }
     }
-}

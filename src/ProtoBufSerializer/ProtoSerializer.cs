@@ -2,8 +2,6 @@ using System;
 using ProtoBuf.Meta;
 
 #pragma warning disable 1591, 0612, 3021
-namespace ProtoBufSerializer
-{
 
     public sealed partial class ProtoSerializer : TypeModel
     {
@@ -1050,6 +1048,5 @@ namespace ProtoBufSerializer
 		#endregion
 
     }
-}
 
 #pragma warning restore 1591, 0612, 3021

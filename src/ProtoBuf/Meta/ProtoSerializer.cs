@@ -1,6 +1,4 @@
 #pragma warning disable 1591, 0612, 3021, 8981
-namespace ProtoBuf.Meta
-{
     using global::System;
     using global::System.Collections.Generic;
 
@@ -770,5 +768,4 @@ namespace ProtoBuf.Meta
             }
         }
     }
-}
 #pragma warning restore 1591, 0612, 3021, 8981

@@ -4,8 +4,6 @@ using ProtoBuf;
 using VelmeNix.Client;
 using ProtoBuf.Meta;
 using static ProtoBuf.Serializer;
-namespace VelmeNix.Client
-{
   /// <summary>Concrete serializer based on protobuf-net.</summary>
   public sealed partial class ProtoSerializer : TypeModel
   {
@@ -633,4 +631,3 @@ namespace VelmeNix.Client
     }
 #pragma warning restore CS0169, IDE0060
   }
-}

@@ -3,8 +3,6 @@ using System.Collections.ObjectModel;
 using VelmeNix.Client.Message;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace VelmeNix.Client.Encoding
-{
     public sealed partial class ProtoSerializer : TypeModel
     {
         /// <summary>
@@ -601,4 +599,3 @@ namespace VelmeNix.Client.Encoding
             }
         }
     }
-}

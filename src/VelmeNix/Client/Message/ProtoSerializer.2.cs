@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace VelmeNix.Client.Message
-{
 
     using global::System;
     using global::ProtoBuf;
@@ -20,13 +18,13 @@ namespace VelmeNix.Client.Message
             if (obj.GetType() != typeof(global::VelmeNix.Client.Message.DronInfoMessage)) ThrowUnexpectedSubtype(typeof(global::VelmeNix.Client.Message.DronInfoMessage), obj.GetType());
             { string __val = obj.id; if (__val != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(__val, dest); } }
             { string __val = obj.dronType; if (__val != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(__val, dest); } }
-            { long __val = obj.endTime; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt64(__val, dest); } }
-            { int __val = obj.rewardsLeft; if (__val != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(__val, dest); } }
-            { long __val = obj.nextRewardTime; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt64(__val, dest); } }
-            { int __val = obj.hardPerPeriod; if (__val != default(int)) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest); ProtoWriter.WriteInt32(__val, dest); } }
-            { long __val = obj.softPerPeriod; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest); ProtoWriter.WriteInt64(__val, dest); } }
-            { int __val = obj.rpPerPeriod; if (__val != default(int)) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest); ProtoWriter.WriteInt32(__val, dest); } }
-            { int __val = obj.dronRewardPeriod; if (__val != default(int)) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest); ProtoWriter.WriteInt32(__val, dest); } }
+            { long __val = obj.endTime; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt64(__val, dest); } }
+            { int __val = obj.rewardsLeft; if (__val != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(__val, dest); } }
+            { long __val = obj.nextRewardTime; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt64(__val, dest); } }
+            { int __val = obj.hardPerPeriod; if (__val != default(int)) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt32(__val, dest); } }
+            { long __val = obj.softPerPeriod; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt64(__val, dest); } }
+            { int __val = obj.rpPerPeriod; if (__val != default(int)) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteInt32(__val, dest); } }
+            { int __val = obj.dronRewardPeriod; if (__val != default(int)) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest); ProtoWriter.WriteInt32(__val, dest); } }
         }
         private static global::VelmeNix.Client.Message.DronInfoMessage Read(global::VelmeNix.Client.Message.DronInfoMessage obj, global::ProtoBuf.ProtoReader source)
         {
@@ -118,7 +116,7 @@ namespace VelmeNix.Client.Message
             else if (obj.GetType() != typeof(global::VelmeNix.Client.Message.EquipEquipmentMessage)) ThrowUnexpectedSubtype(typeof(global::VelmeNix.Client.Message.EquipEquipmentMessage), obj.GetType());
             { string __val = obj.equipmentId; if (__val != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(__val, dest); } }
             { string __val = obj.mechId; if (__val != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(__val, dest); } }
-            { int __val = obj.slotNumber; if (__val != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(__val, dest); } }
+            { int __val = obj.slotNumber; if (__val != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(__val, dest); } }
         }
         private static global::VelmeNix.Client.Message.EquipEquipmentMessage Read(global::VelmeNix.Client.Message.EquipEquipmentMessage obj, global::ProtoBuf.ProtoReader source)
         {
@@ -315,9 +313,9 @@ namespace VelmeNix.Client.Message
             if (obj.GetType() != typeof(global::VelmeNix.Client.Message.EventMessage)) ThrowUnexpectedSubtype(typeof(global::VelmeNix.Client.Message.EventMessage), obj.GetType());
             { string __val = obj.id; if (__val != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(__val, dest); } }
             { string __val = obj.name; if (__val != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(__val, dest); } }
-            { long __val = obj.startTime; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt64(__val, dest); } }
-            { long __val = obj.endTime; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt64(__val, dest); } }
-            { long __val = obj.timeToEnd; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt64(__val, dest); } }
+            { long __val = obj.startTime; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt64(__val, dest); } }
+            { long __val = obj.endTime; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt64(__val, dest); } }
+            { long __val = obj.timeToEnd; if (__val != default(long)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt64(__val, dest); } }
             { global::VelmeNix.Client.Message.Collection<global::VelmeNix.Client.Message.EventRewardPlaceMessage> __val = obj.rewards; if (__val != null) foreach (var __item in (global::System.Collections.Generic.List<global::VelmeNix.Client.Message.EventRewardPlaceMessage>)__val) { ProtoWriter.WriteFieldHeader(6, WireType.String, dest); var tok = ProtoWriter.StartSubItem(__item, dest); Write(__item, dest); ProtoWriter.EndSubItem(tok, dest); } }
         }
         private static global::VelmeNix.Client.Message.EventMessage Read(global::VelmeNix.Client.Message.EventMessage obj, global::ProtoBuf.ProtoReader source)
@@ -444,5 +442,4 @@ namespace VelmeNix.Client.Message
             { global::VelmeNix.Client.Message.Collection<global::VelmeNix.Client.Message.RatingPlaceMessage> __val = obj.friends; if (__val != null) foreach (var __item in (global::System.Collections.Generic.List<global::VelmeNix.Client.Message.RatingPlaceMessage>)__val) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); var tok = ProtoWriter.StartSubItem(__item, dest); Write(__item, dest); ProtoWriter.EndSubItem(tok, dest); } }
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,4 +1,3 @@
-namespace VelmeNix.Client.Message {
   using global::System;
   using global::System.Collections.Generic;
   using global::ProtoBuf;
@@ -710,4 +709,3 @@ namespace VelmeNix.Client.Message {
       }
     }
   }
-}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace VelmeNix.Client.ProtoGen {
 
     /// <summary>
     /// Auto-generated TypeModel for Protocol Buffers serialization and deserialization.
@@ -732,4 +731,3 @@ namespace VelmeNix.Client.ProtoGen {
         }
 		#endregion
 	}
-}

@@ -5,8 +5,6 @@ using VelmeNix.Client.Message.Battle.Event;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace VelmeNix.Client.Serializer
-{
     public sealed partial class ProtoSerializer : TypeModel
     {
         /// <summary>
@@ -788,4 +786,3 @@ namespace VelmeNix.Client.Serializer
             return instance;
         }
     }
-}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using VelmeNix.Client.Api.V1.Matchmaking2;
 using ProtoBuf.Meta;
 
-namespace VelmeNix.ClientCommons.Api.Serialization {
 	public sealed partial class ProtoSerializer : TypeModel {
 
 		/// <summary>
@@ -430,4 +429,3 @@ namespace VelmeNix.ClientCommons.Api.Serialization {
 			return a;
 		}
 	}
-}

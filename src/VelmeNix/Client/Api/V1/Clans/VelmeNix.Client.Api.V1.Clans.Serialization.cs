@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace VelmeNix.Client.Api.V1.Clans
-{
 
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -84,7 +82,7 @@ namespace VelmeNix.Client.Api.V1.Clans
             // 5 leaves Status at its default, which round-trips to the same value.
             if (obj.Status != default(global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 // Each member is mapped to its wire number one by one rather than cast, so
                 // renumbering an enum member in code does not change the wire value; any value not
                 // listed here throws instead of writing an unknown number.
@@ -239,7 +237,7 @@ namespace VelmeNix.Client.Api.V1.Clans
             // varint each for Int32.
             if (typed_val2 != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(typed_val2, writer);
             }
 
@@ -247,7 +245,7 @@ namespace VelmeNix.Client.Api.V1.Clans
             // Same default rule as Scores: zero LegendaryTrophies are omitted and read back as 0.
             if (typed_val3 != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(typed_val3, writer);
             }
         }
@@ -355,7 +353,7 @@ namespace VelmeNix.Client.Api.V1.Clans
             // and reads back as a new Price with both at 0.
             if (typed_val != (long)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Int64 is written as a plain varint, so a negative amount takes ten bytes; for
                 // example, -1 takes ten bytes while 1 takes one.
                 global::ProtoBuf.ProtoWriter.WriteInt64(typed_val, writer);
@@ -364,7 +362,7 @@ namespace VelmeNix.Client.Api.V1.Clans
             var typed_val2 = obj.Hard;
             if (typed_val2 != (long)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(typed_val2, writer);
             }
 
@@ -443,7 +441,7 @@ namespace VelmeNix.Client.Api.V1.Clans
             // the reader leaves Accepted at false.
             if (typed_val != (bool)false)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(typed_val, writer);
             }
 
@@ -530,6 +528,5 @@ namespace VelmeNix.Client.Api.V1.Clans
             }
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
