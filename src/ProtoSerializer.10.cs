@@ -21,7 +21,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         // The target object is created only when the first field arrives, so a
                         // caller-supplied instance is filled in place and a new one is noted with
                         // the reader for reference tracking.
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
                         // A null string is not stored, so the property keeps its earlier value.
                         if (b.ReadString() is string text)
                         {
@@ -31,7 +31,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
                         if (b.ReadString() is string text2)
                         {
                             a.Signature = text2;
@@ -40,7 +40,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
                         // Rewards are read as plain int32 varints; a negative value on the wire
                         // comes back negative.
                         int num2 = b.ReadInt32();
@@ -49,21 +49,21 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 4:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
                         int num3 = b.ReadInt32();
                         a.RewardHard = num3;
                         break;
                     }
                 case 5:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
                         int num4 = b.ReadInt32();
                         a.RewardWp = num4;
                         break;
                     }
                 case 6:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
                         // Repeated Buffs entries are appended to any list the target already
                         // holds, so reading into an existing Transaction merges with its buffs
                         // rather than replacing them.
@@ -84,7 +84,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                             SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
                             // Each element starts from null, so every BuffEntry is a fresh object
                             // rather than merged into an earlier one.
-                            global::VelmeNix.Client.Api.V1.Leagues.BuffEntry item = Read(null, b);
+                            global::VelmeNix.Client.Api.V1.Leagues.BuffEntry item = Read((BuffEntry)null, b);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, b);
                             obj2.Add(item);
                         }
@@ -102,7 +102,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 // Unknown field numbers are skipped, so messages with fields added later still
                 // read; their data is dropped.
                 default:
-                    a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
                     b.SkipField();
                     break;
             }
@@ -110,7 +110,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
         // An empty message still gives a new, noted Transaction with default values instead of
         // null.
-        return a ?? global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Leagues.Transaction(), b);
+        return a;
     }
 
     private static void Write(global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomCreated?a,global::ProtoBuf.ProtoWriter b)
@@ -142,7 +143,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomCreated(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomCreated(), b);
                         // The existing GameRoom is passed in so a second field 1 merges into it
                         // instead of replacing it, following protobuf's rule for repeated embedded
                         // messages.
@@ -160,13 +161,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         break;
                     }
                 default:
-                    a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomCreated(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomCreated(), b);
                     b.SkipField();
                     break;
             }
         }
 
-        return a ?? global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomCreated(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomCreated(), b);
+        return a;
     }
 
     private static void Write(global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo?a,global::ProtoBuf.ProtoWriter b)
@@ -296,7 +298,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
                         if (b.ReadString() is string text)
                         {
                             a.GameId = text;
@@ -305,7 +307,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
                         if (b.ReadString() is string text2)
                         {
                             a.Location = text2;
@@ -314,14 +316,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 3:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
                         int num2 = b.ReadInt32();
                         a.TeamIndex = num2;
                         break;
                     }
                 case 4:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
                         if (b.ReadString() is string text3)
                         {
                             a.TcpAddress = text3;
@@ -330,7 +332,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 5:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
                         if (b.ReadString() is string text4)
                         {
                             a.UdpAddress = text4;
@@ -339,7 +341,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 6:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
                         if (b.ReadString() is string text5)
                         {
                             a.WebSocketAddress = text5;
@@ -348,7 +350,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 7:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
                         int num3 = b.ReadInt32();
                         // Wire numbers 0 to 3 map to the four GameType members; any other number
                         // throws instead of being stored as an unnamed enum value.
@@ -381,7 +383,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 8:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
                         int num4 = b.ReadInt32();
                         // Only 1 to 5 are accepted; 0 is rejected because the writer never emits
                         // it for GameMode.
@@ -415,7 +417,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 9:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
                         if (b.ReadString() is string text6)
                         {
                             a.GameConfigVersionId = text6;
@@ -423,7 +425,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         break;
                     }
                 default:
-                    a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
                     b.SkipField();
                     break;
             }
@@ -431,7 +433,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 
         // An empty GameRoomInfo message gives an object with no strings set and GameType and
         // GameMode left at their defaults.
-        return a ?? global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GameRoomInfo(), b);
+        return a;
     }
 
     private static void Write(global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse?a,global::ProtoBuf.ProtoWriter b)
@@ -466,7 +469,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse(), b);
                         // Realms are merged the same way as Buffs: existing entries are kept and
                         // wire entries are appended after them.
                         global::System.Collections.Generic.List<global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Realm> list = a.Realms;
@@ -483,7 +486,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                             SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
                             // Each Realm is read into a new object, so two realms on the wire
                             // never share state.
-                            global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Realm item = Read(null, b);
+                            global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Realm item = Read((global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Realm)null, b);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, b);
                             obj2.Add(item);
                         }
@@ -499,13 +502,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         break;
                     }
                 default:
-                    a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse(), b);
                     b.SkipField();
                     break;
             }
         }
 
-        return a ?? global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse(), b);
+        return a;
     }
 
     private static void Write(global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Division?a, global::ProtoBuf.ProtoWriter b)
@@ -537,7 +541,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Division(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Division(), b);
                         if (b.ReadString() is string text)
                         {
                             a.League = text;
@@ -546,19 +550,20 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                 case 2:
                     {
-                        a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Division(), b);
+                        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Division(), b);
                         int number = b.ReadInt32();
                         a.Number = number;
                         break;
                     }
                 default:
-                    a ??= global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Division(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Division(), b);
                     b.SkipField();
                     break;
             }
         }
 
-        return a ?? global::ProtoBuf.ProtoReader.NoteObject(new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Division(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.Division(), b);
+        return a;
     }
 
     private static void Write(global::VelmeNix.Client.Api.V1.Matchmaking2.GetMatchmakingStateResponse.ExtendGameApplication?a,global::ProtoBuf.ProtoWriter b)

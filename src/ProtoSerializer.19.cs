@@ -644,4 +644,169 @@ public sealed partial class ProtoSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(store, dest);
         }
     }
+
+    /// <summary>
+    /// Decodes the BattleLog payload inside its sub-item, the mirror of the writer above: tag 1
+    /// holds the events, tags 2 to 9 the scalar fields. Unknown tags are skipped.
+    /// </summary>
+    private static VelmeNix.Client.Message.Battle.BattleLog Read(VelmeNix.Client.Message.Battle.BattleLog value, global::ProtoBuf.ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    {
+                        if (value == null)
+                        {
+                            VelmeNix.Client.Message.Battle.BattleLog created = new VelmeNix.Client.Message.Battle.BattleLog();
+                            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            value = created;
+                        }
+                        // Events read here are appended after any the array already holds, in
+                        // wire order, into a new array.
+                        VelmeNix.Client.Message.Battle.Event.BattleEvent[] events = value.events;
+                        global::System.Collections.Generic.List<VelmeNix.Client.Message.Battle.Event.BattleEvent> list = new global::System.Collections.Generic.List<VelmeNix.Client.Message.Battle.Event.BattleEvent>();
+                        int field = source.FieldNumber;
+                        do
+                        {
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            // The BattleEvent reader picks the event subtype from the tag it finds.
+                            VelmeNix.Client.Message.Battle.Event.BattleEvent item = Read((VelmeNix.Client.Message.Battle.Event.BattleEvent)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            list.Add(item);
+                        }
+                        while (source.TryReadFieldHeader(field));
+                        int length = events != null ? events.Length : 0;
+                        VelmeNix.Client.Message.Battle.Event.BattleEvent[] array = new VelmeNix.Client.Message.Battle.Event.BattleEvent[length + list.Count];
+                        if (length != 0)
+                        {
+                            Array.Copy(events, 0, array, 0, length);
+                        }
+                        list.CopyTo(array, length);
+                        value.events = array;
+                        continue;
+                    }
+                case 2:
+                    {
+                        if (value == null)
+                        {
+                            VelmeNix.Client.Message.Battle.BattleLog created = new VelmeNix.Client.Message.Battle.BattleLog();
+                            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            value = created;
+                        }
+                        value.lastMechDamage = source.ReadInt32();
+                        continue;
+                    }
+                case 3:
+                    {
+                        if (value == null)
+                        {
+                            VelmeNix.Client.Message.Battle.BattleLog created = new VelmeNix.Client.Message.Battle.BattleLog();
+                            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            value = created;
+                        }
+                        value.matchMakingLevel = source.ReadInt32();
+                        continue;
+                    }
+                case 4:
+                    {
+                        if (value == null)
+                        {
+                            VelmeNix.Client.Message.Battle.BattleLog created = new VelmeNix.Client.Message.Battle.BattleLog();
+                            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            value = created;
+                        }
+                        value.matchedPlayersCount = source.ReadInt32();
+                        continue;
+                    }
+                case 5:
+                    {
+                        if (value == null)
+                        {
+                            VelmeNix.Client.Message.Battle.BattleLog created = new VelmeNix.Client.Message.Battle.BattleLog();
+                            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            value = created;
+                        }
+                        value.matchedFinal = source.ReadInt32();
+                        continue;
+                    }
+                case 6:
+                    {
+                        if (value == null)
+                        {
+                            VelmeNix.Client.Message.Battle.BattleLog created = new VelmeNix.Client.Message.Battle.BattleLog();
+                            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            value = created;
+                        }
+                        string str = source.ReadString();
+                        if (str != null)
+                        {
+                            value.mapName = str;
+                        }
+                        continue;
+                    }
+                case 7:
+                    {
+                        if (value == null)
+                        {
+                            VelmeNix.Client.Message.Battle.BattleLog created = new VelmeNix.Client.Message.Battle.BattleLog();
+                            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            value = created;
+                        }
+                        string str = source.ReadString();
+                        if (str != null)
+                        {
+                            value.spawnType = str;
+                        }
+                        continue;
+                    }
+                case 8:
+                    {
+                        if (value == null)
+                        {
+                            VelmeNix.Client.Message.Battle.BattleLog created = new VelmeNix.Client.Message.Battle.BattleLog();
+                            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            value = created;
+                        }
+                        value.lockTargetPushCount = source.ReadInt32();
+                        continue;
+                    }
+                case 9:
+                    {
+                        if (value == null)
+                        {
+                            VelmeNix.Client.Message.Battle.BattleLog created = new VelmeNix.Client.Message.Battle.BattleLog();
+                            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            value = created;
+                        }
+                        string str = source.ReadString();
+                        if (str != null)
+                        {
+                            value.store = str;
+                        }
+                        continue;
+                    }
+                default:
+                    {
+                        if (value == null)
+                        {
+                            VelmeNix.Client.Message.Battle.BattleLog created = new VelmeNix.Client.Message.Battle.BattleLog();
+                            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            value = created;
+                        }
+                        source.SkipField();
+                        continue;
+                    }
+            }
+        }
+        if (value == null)
+        {
+            VelmeNix.Client.Message.Battle.BattleLog created = new VelmeNix.Client.Message.Battle.BattleLog();
+            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            value = created;
+        }
+        return value;
+    }
 }

@@ -4,6 +4,90 @@ using ProtoBuf;
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
+    static void Write(global::VelmeNix.Client.Api.V1.Clans.ClanWithParticipants obj, ProtoBuf.ProtoWriter dest)
+    {
+        Type type = obj.GetType();
+        if (type != typeof(global::VelmeNix.Client.Api.V1.Clans.ClanWithParticipants)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::VelmeNix.Client.Api.V1.Clans.ClanWithParticipants), type); }
+        
+    // Defaults and nulls are omitted, as the reader leaves them unset. Field 11 is not written.
+    if(obj.Id != default(long))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(obj.Id, dest);
+    }
+    if(obj.Name != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(obj.Name, dest);
+    }
+    if(obj.Abbreviation != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(obj.Abbreviation, dest);
+    }
+    if(obj.Slogan != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(obj.Slogan, dest);
+    }
+    if(obj.Participants != null)
+    foreach(var item in obj.Participants)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+        var participants__tmp = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(participants__tmp, dest);
+    }
+    if(obj.Score != default(long))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(obj.Score, dest);
+    }
+    if(obj.Place != default(int))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.Place, dest);
+    }
+    if(obj.Capacity != default(int))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.Capacity, dest);
+    }
+    if(obj.ActivityScores != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
+        var activityScores__tmp = global::ProtoBuf.ProtoWriter.StartSubItem(obj.ActivityScores, dest);
+        Write(obj.ActivityScores, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(activityScores__tmp, dest);
+    }
+    if(obj.CandidateMinimalRating != default(int))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.CandidateMinimalRating, dest);
+    }
+    if(obj.CountryFlag != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(obj.CountryFlag, dest);
+    }
+    if(obj.HideAtRecomenndedClans)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(obj.HideAtRecomenndedClans, dest);
+    }
+    if(obj.ClanLeaguePosition != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, dest);
+        var clanLeaguePosition__tmp = global::ProtoBuf.ProtoWriter.StartSubItem(obj.ClanLeaguePosition, dest);
+        Write(obj.ClanLeaguePosition, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(clanLeaguePosition__tmp, dest);
+    }
+    if(obj.CountryChangeCount != default(int))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.CountryChangeCount, dest);
+    }
+    }
     static global::VelmeNix.Client.Api.V1.Clans.ClanWithParticipants Read(global::VelmeNix.Client.Api.V1.Clans.ClanWithParticipants obj, ProtoBuf.ProtoReader source)
     {
         int num;

@@ -68,7 +68,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						var item = Read((VelmeNix.Client.Message.Offer.OfferMessage)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						oldInstance.Add(item);
-					} while (!(
+					} while ((
 					reader.TryReadFieldHeader(field))
 					);
 					// Only assigns when a new list was created; an existing list was filled in
@@ -91,7 +91,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						var item = Read((VelmeNix.Client.Message.Popup.PopupMessage)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						oldInstance.Add(item);
-					} while (!(
+					} while ((
 					reader.TryReadFieldHeader(field))
 					);
 					if (!object.ReferenceEquals(newInstance, oldInstance)) instance.popups = oldInstance;
@@ -164,7 +164,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						var item = Read((VelmeNix.Client.Message.Offer.OfferMarkAsReadMessage.OfferData)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						oldInstance.Add(item);
-					} while (!(
+					} while ((
 					reader.TryReadFieldHeader(field))
 					);
 					if (!object.ReferenceEquals(newInstance, oldInstance)) instance.offers = oldInstance;
@@ -184,7 +184,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						// Each popup string is appended to the existing list, or to a new list
 						// when there is none, so several field 2 runs accumulate.
 						oldInstance.Add(reader.ReadString());
-					} while (!(
+					} while ((
 					reader.TryReadFieldHeader(field))
 					);
 					if (!object.ReferenceEquals(newInstance, oldInstance)) instance.popups = oldInstance;
@@ -542,7 +542,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						var item = (VelmeNix.Client.Message.RewardHistoryEntryMessage)(object)Read((VelmeNix.Client.Message.AllRewardMessage)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						((global::System.Collections.Generic.List<VelmeNix.Client.Message.RewardHistoryEntryMessage>)oldInstance).Add(item);
-					} while (!(
+					} while ((
 					reader.TryReadFieldHeader(field))
 					);
 					if (!object.ReferenceEquals(newInstance, oldInstance)) instance.history = oldInstance;
@@ -597,7 +597,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						var item = (VelmeNix.Client.Message.RewardHistoryEntryMessage)(object)Read((VelmeNix.Client.Message.AllRewardMessage)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						((global::System.Collections.Generic.List<VelmeNix.Client.Message.RewardHistoryEntryMessage>)instance).Add(item);
-					} while (!(
+					} while ((
 					reader.TryReadFieldHeader(field))
 					);
 					break;

@@ -499,4 +499,37 @@ public sealed partial class ProtoSerializer : TypeModel {
       ProtoWriter.WriteString((string)typedValue.authCode, writer);
     }
   }
+
+  private static VerifyIdentityMessage Read(VerifyIdentityMessage value, ProtoReader reader)
+  {
+    int fieldNumber;
+    while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
+      case 1:
+        if(value == null) ProtoReader.NoteObject(value = new VerifyIdentityMessage(), reader);
+        string @string = reader.ReadString();
+        if(@string != null) value.identityType = @string;
+        continue;
+      case 2:
+        if(value == null) ProtoReader.NoteObject(value = new VerifyIdentityMessage(), reader);
+        string string1 = reader.ReadString();
+        if(string1 != null) value.currentIdentity = string1;
+        continue;
+      case 3:
+        if(value == null) ProtoReader.NoteObject(value = new VerifyIdentityMessage(), reader);
+        string string2 = reader.ReadString();
+        if(string2 != null) value.obtainedIdentity = string2;
+        continue;
+      case 4:
+        if(value == null) ProtoReader.NoteObject(value = new VerifyIdentityMessage(), reader);
+        string string3 = reader.ReadString();
+        if(string3 != null) value.authCode = string3;
+        continue;
+      default:
+        if(value == null) ProtoReader.NoteObject(value = new VerifyIdentityMessage(), reader);
+        reader.SkipField();
+        continue;
+    }
+    if(value == null) ProtoReader.NoteObject(value = new VerifyIdentityMessage(), reader);
+    return value;
+  }
 }

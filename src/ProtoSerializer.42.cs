@@ -8,6 +8,16 @@ using VelmeNix.Client.Message;
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
+    /// Emits no bytes and accepts only the exact type. _ must not be null.
+    /// </summary>
+    private static void Write(VelmeNix.Client.Message.CustomParamsMessage _ , ProtoBuf.ProtoWriter dest)
+    {
+        if (_.GetType() != typeof(VelmeNix.Client.Message.CustomParamsMessage))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VelmeNix.Client.Message.CustomParamsMessage), _.GetType());
+        }
+    }
+    /// <summary>
     /// Reads a message whose fields are all skipped, so only the instance itself survives. Every
     /// reader shaped like this one follows the same rules.
     /// </summary>

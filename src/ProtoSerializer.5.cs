@@ -6,6 +6,74 @@ using global::System.Collections.Generic;
 public sealed partial class ProtoSerializer : TypeModel
 {
     /// <summary>
+    /// Writes a stored-message query with the numbering of the Read below. Null members are
+    /// omitted.
+    /// </summary>
+    private static void Write(VelmeNix.Client.Api.V1.Communication.GetPersistentMessagesQuery instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        if (global::System.Object.ReferenceEquals(instance.GetType(), typeof(VelmeNix.Client.Api.V1.Communication.GetPersistentMessagesQuery)) == false)
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VelmeNix.Client.Api.V1.Communication.GetPersistentMessagesQuery), instance.GetType());
+        }
+
+        VelmeNix.Client.Api.V1.Communication.Channel channel = instance.Channel;
+        if (((object)channel != null))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(channel, dest);
+            Write(channel, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+
+        string fromId = instance.FromId;
+        if (((object)fromId != null))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(fromId, dest);
+        }
+
+        {
+            System.Nullable<System.DateTime> fromDate = instance.FromDate;
+            if (fromDate.HasValue)
+            {
+                System.DateTime val = fromDate.GetValueOrDefault();
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.BclHelpers.WriteDateTime(val, dest);
+                }
+            }
+        }
+        {
+            System.Nullable<System.DateTime> toDate = instance.ToDate;
+            if (toDate.HasValue)
+            {
+                System.DateTime val = toDate.GetValueOrDefault();
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.BclHelpers.WriteDateTime(val, dest);
+                }
+            }
+        }
+        {
+            System.Nullable<int> limit = instance.Limit;
+            if (limit.HasValue)
+            {
+                int val = limit.GetValueOrDefault();
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                }
+            }
+        }
+        string messageId = instance.MessageId;
+        if (((object)messageId != null))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(messageId, dest);
+        }
+    }
+
+    /// <summary>
     /// Reads a stored-message query: field 1 channel, 2 FromId, 3 FromDate, 4 ToDate, 5 Limit, 6
     /// MessageId. A later occurrence of a scalar field overwrites an earlier one.
     /// </summary>

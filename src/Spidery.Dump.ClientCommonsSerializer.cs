@@ -337,7 +337,7 @@ return value;
 
 /// <summary>
 /// Writes a Relation as a bare varint under field number 1, so the caller must already have opened
-/// the sub-item that holds it. Clanmate maps to 1, Friend to 2, Stranger to 3 and Enemy to 4. Any
+/// the sub-item that holds it. Clanmate maps to 2, Friend to 1, Stranger to 3 and Enemy to 4. Any
 /// other value, including the enum's default when it has no member at zero, throws instead of
 /// writing.
 /// </summary>
@@ -347,14 +347,14 @@ global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varia
  switch ((global::VelmeNix.Client.Api.V1.Duels.Relation) value)
 {
  case global::VelmeNix.Client.Api.V1.Duels.Relation.Clanmate:   {
-global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
     break;
   } 
 
  
 
  case global::VelmeNix.Client.Api.V1.Duels.Relation.Friend:   {
-global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
     break;
   } 
 

@@ -1,6 +1,8 @@
 #pragma warning disable 1591, 0612, 3021, 8981
     using global::System;
     using global::System.Collections.Generic;
+    using global::ProtoBuf;
+    using global::ProtoBuf.Meta;
 
 
     public sealed partial class ProtoSerializer : TypeModel

@@ -187,7 +187,7 @@ using static ProtoBuf.Serializer;
       // StartSubItem and EndSubItem wrap the nested write so its length prefix is filled in. They
       // must stay paired around the inner Write.
       SubItemToken token = ProtoWriter.StartSubItem((object) propValue, dest);
-      global::VelmeNix.Client.ProtoSerializer.Write(propValue, dest);
+      global::ProtoSerializer.Write(propValue, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
 
@@ -209,7 +209,7 @@ using static ProtoBuf.Serializer;
             SubItemToken token = ProtoReader.StartSubItem(source);
             // Passing the current State lets the nested reader update it in place. A null result
             // leaves State unchanged.
-            global::VelmeNix.Client.Api.V1.Squads2.Squad propValue2 = global::VelmeNix.Client.ProtoSerializer.Read(propValue1, source);
+            global::VelmeNix.Client.Api.V1.Squads2.Squad propValue2 = global::ProtoSerializer.Read(propValue1, source);
             ProtoReader.EndSubItem(token, source);
             global::VelmeNix.Client.Api.V1.Squads2.Squad squad = propValue2;
             if (squad != null)
@@ -452,7 +452,7 @@ using static ProtoBuf.Serializer;
         return;
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
       SubItemToken token = ProtoWriter.StartSubItem((object) propValue2, dest);
-      global::VelmeNix.Client.ProtoSerializer.Write(propValue2, dest);
+      global::ProtoSerializer.Write(propValue2, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
 
@@ -482,7 +482,7 @@ using static ProtoBuf.Serializer;
               ProtoReader.NoteObject(obj = new global::VelmeNix.Client.Api.V1.Squads2.RejectSquadInviteRequest(), source);
             global::VelmeNix.Client.Api.V1.Squads2.InviteRejectionReason propValue1 = obj.Reason;
             SubItemToken token = ProtoReader.StartSubItem(source);
-            global::VelmeNix.Client.Api.V1.Squads2.InviteRejectionReason propValue2 = global::VelmeNix.Client.ProtoSerializer.Read(propValue1, source);
+            global::VelmeNix.Client.Api.V1.Squads2.InviteRejectionReason propValue2 = global::ProtoSerializer.Read(propValue1, source);
             ProtoReader.EndSubItem(token, source);
             global::VelmeNix.Client.Api.V1.Squads2.InviteRejectionReason inviteRejectionReason = propValue2;
             if (inviteRejectionReason != null)

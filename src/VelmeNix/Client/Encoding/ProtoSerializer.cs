@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using VelmeNix.Client.Message;
+using Client = VelmeNix.Client;
 using ProtoBuf;
 using ProtoBuf.Meta;
     public sealed partial class ProtoSerializer : TypeModel

@@ -5,6 +5,41 @@
 
   public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
+    /// Writes maxHealthPoints as field 1 when non-zero, then one nested field-2 entry per default
+    /// equipment slot and one nested field-3 entry per default equipment item, in list order. Null
+    /// lists write nothing. Only the exact type is accepted.
+    /// </summary>
+    private static void Write(VelmeNix.Client.Message.MechFullTypeMessage instance, ProtoWriter dest) {
+      var type = instance.GetType();
+      if (type != typeof(VelmeNix.Client.Message.MechFullTypeMessage)) {
+        TypeModel.ThrowUnexpectedSubtype(typeof(VelmeNix.Client.Message.MechFullTypeMessage), type);
+      }
+      var value = instance.maxHealthPoints;
+      if (value != 0) {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(value, dest);
+      }
+      var slots = instance.defaultEquipments;
+      if (slots != null) {
+        foreach (var item in slots) {
+          ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+          var token = ProtoWriter.StartSubItem(item, dest);
+          Write(item, dest);
+          ProtoWriter.EndSubItem(token, dest);
+        }
+      }
+      var items = instance.DefaultEquipmentList;
+      if (items != null) {
+        foreach (var item in items) {
+          ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+          var token = ProtoWriter.StartSubItem(item, dest);
+          Write(item, dest);
+          ProtoWriter.EndSubItem(token, dest);
+        }
+      }
+    }
+
+    /// <summary>
     /// Reads a MechFullTypeMessage, merging into the instance passed in or creating one on the
     /// first field. Field 1 sets maxHealthPoints. Fields 2 and 3 append to lists. Any other field
     /// number is skipped, so newer senders can add fields without breaking this reader.

@@ -59,7 +59,7 @@
                 // EndSubItem; the token must be passed back unchanged and the calls must stay
                 // paired.
                 var tok0 = global::ProtoBuf.ProtoWriter.StartSubItem(typed_val, writer);
-                global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Write(typed_val, writer);
+                Write(typed_val, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tok0, writer);
             }
 
@@ -68,7 +68,7 @@
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 var tok0 = global::ProtoBuf.ProtoWriter.StartSubItem(typed_val, writer);
-                global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Write(typed_val, writer);
+                Write(typed_val, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tok0, writer);
             }
 
@@ -117,14 +117,14 @@
                     var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The current Inviter is passed in, so a repeated field 2 merges into the
                     // existing object instead of replacing it.
-                    var typed_val0 = global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Read(obj.Inviter, reader);
+                    var typed_val0 = Read(obj.Inviter, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok0, reader);
                     if (typed_val0 != null) obj.Inviter = typed_val0;
                     break;
                 case 3:
                     if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::VelmeNix.Client.Api.V1.Clans.InviteToClan(), reader); }
                     var tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var typed_val1 = global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Read(obj.InvitedPlayer, reader);
+                    var typed_val1 = Read(obj.InvitedPlayer, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok1, reader);
                     if (typed_val1 != null) obj.InvitedPlayer = typed_val1;
                     break;
@@ -176,7 +176,7 @@
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 var tok0 = global::ProtoBuf.ProtoWriter.StartSubItem(typed_val, writer);
-                global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Write(typed_val, writer);
+                Write(typed_val, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tok0, writer);
             }
 
@@ -200,7 +200,7 @@
                     var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Passing the existing Details lets repeated field 1 occurrences merge into
                     // one object.
-                    var typed_val0 = global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Read(obj.Details, reader);
+                    var typed_val0 = Read(obj.Details, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok0, reader);
                     if (typed_val0 != null) obj.Details = typed_val0;
                     break;
@@ -227,7 +227,7 @@
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 var tok0 = global::ProtoBuf.ProtoWriter.StartSubItem(typed_val, writer);
-                global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Write(typed_val, writer);
+                Write(typed_val, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tok0, writer);
             }
 
@@ -262,7 +262,7 @@
                 case 1:
                     if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::VelmeNix.Client.Api.V1.Clans.PlayerLeague(), reader); }
                     var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var typed_val0 = global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Read(obj.Division, reader);
+                    var typed_val0 = Read(obj.Division, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok0, reader);
                     if (typed_val0 != null) obj.Division = typed_val0;
                     break;
@@ -297,7 +297,7 @@
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 var tok0 = global::ProtoBuf.ProtoWriter.StartSubItem(typed_val, writer);
-                global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Write(typed_val, writer);
+                Write(typed_val, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tok0, writer);
             }
 
@@ -306,7 +306,7 @@
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 var tok0 = global::ProtoBuf.ProtoWriter.StartSubItem(typed_val2, writer);
-                global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Write(typed_val2, writer);
+                Write(typed_val2, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tok0, writer);
             }
 
@@ -322,7 +322,7 @@
                     var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The existing Player is passed so that a repeated field 1 merges into one
                     // instance.
-                    var typed_val0 = global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Read(obj.Player, reader);
+                    var typed_val0 = Read(obj.Player, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok0, reader);
                     if (typed_val0 != null) obj.Player = typed_val0;
                     break;
@@ -331,7 +331,7 @@
                     var tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The existing Clan is passed in, so a repeated field 2 merges into the
                     // current object.
-                    var typed_val1 = global::VelmeNix.Client.Api.V1.Clans.ProtoSerializer.Read(obj.Clan, reader);
+                    var typed_val1 = Read(obj.Clan, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok1, reader);
                     if (typed_val1 != null) obj.Clan = typed_val1;
                     break;

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace VelmeNix.Client.Message.Chest
+{
+    [ProtoContract]
+    public class WalletUpdateMessage
+    {
+    }
+}

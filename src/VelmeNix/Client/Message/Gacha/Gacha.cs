@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace VelmeNix.Client.Message.Gacha
+{
+    [ProtoContract]
+    public class AllRareDropMessage
+    {
+    }
+}

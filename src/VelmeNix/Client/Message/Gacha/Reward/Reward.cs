@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace VelmeNix.Client.Message.Gacha.Reward
+{
+    [ProtoContract]
+    public class ContentItemInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace VelmeNix.Client.Message.Popup
+{
+    [ProtoContract]
+    public class PopupMessage
+    {
+    }
+}
