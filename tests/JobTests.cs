@@ -73,6 +73,7 @@ public class JobTests
 
         var duelBack = Wire.RoundTrip(duel);
         var squadBack = Wire.RoundTrip(squad);
+        var slotBack = Wire.RoundTrip(new Squad.PendingInvite { PlayerId = "e", MillisTillExpiration = 60 });
 
         Assert.Equal(("m", "a", true, 2), (duelBack.MasterId, duelBack.Team1.LeaderId, duelBack.Team1.Ready, duelBack.Team1.WinCount));
         var online = Assert.IsType<DuelTeam.OnlineMember>(duelBack.Team1.Slots[0]);
@@ -82,6 +83,7 @@ public class JobTests
         Assert.Equal("c", Assert.IsType<Squad.OfflineMember>(squadBack.Slots[0]).PlayerId);
         var reason = Assert.IsType<VelmeNix.Client.Api.V1.Squads2.IncompatibleVersionInviteRejectionReason>(Assert.IsType<Squad.RejectedInvite>(squadBack.Slots[1]).Reason);
         Assert.Equal(("s", "1.2"), (reason.Store, reason.BuildVersion));
+        Assert.Equal(("e", 60L), (slotBack.PlayerId, slotBack.MillisTillExpiration));
     }
 
     [Fact]
@@ -152,19 +154,20 @@ public class JobTests
     [Fact]
     public void CoreClientMessageComesBack()
     {
-        var request = new GarageRequestMessage { questLastModificationViewed = 123456789012L,
+        var request = new GarageRequestMessage { questLastModificationViewed = 123456789012L, completedQuests = new Collection<string> { "q1" },
             questsLastModificationViewed = new List<IdWithLong> { new IdWithLong { value = 1 }, new IdWithLong { value = 2 } } };
 
         var back = Wire.RoundTrip(request);
 
         Assert.Equal(123456789012L, back.questLastModificationViewed);
         Assert.Equal(new long[] { 1, 2 }, back.questsLastModificationViewed.ConvertAll(q => q.value));
+        Assert.Equal(new[] { "q1" }, back.completedQuests);
     }
 
     [Fact]
     public void BattleLogAndBuffsComeBack()
     {
-        var log = new BattleLog { mapName = "dunes", lastMechDamage = 42, events = new BattleEvent[] {
+        var log = new BattleLog { id = "b1", mapName = "dunes", lastMechDamage = 42, events = new BattleEvent[] {
             new SpawnEvent { millis = 10, playerId = "p", mechId = "m", teamId = "t" },
             new BattleFinishedEvent { millis = 99000, result = BattleResult.Loss, finishType = FinishType.HpExceed, ownTeamScore = 1, foreignTeamScore = 3 } } };
         var buffs = new ClientPlayerBuffInfo { SessionId = 5, MechStats = new VelmeNix.Client.Message.Battle.Stats.MechStats { HpMech = 1.5f, Speed = 2f },
@@ -173,7 +176,7 @@ public class JobTests
         var logBack = Wire.RoundTrip(log);
         var buffsBack = Wire.RoundTrip(buffs);
 
-        Assert.Equal(("dunes", 42), (logBack.mapName, logBack.lastMechDamage));
+        Assert.Equal(("b1", "dunes", 42), (logBack.id, logBack.mapName, logBack.lastMechDamage));
         var spawn = Assert.IsType<SpawnEvent>(logBack.events[0]);
         Assert.Equal((10L, "p", "m", "t"), (spawn.millis, spawn.playerId, spawn.mechId, spawn.teamId));
         var finished = Assert.IsType<BattleFinishedEvent>(logBack.events[1]);
