@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using MED = ProtoBuf.Extensible;
 using VelmeNix.Client.Message;
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
