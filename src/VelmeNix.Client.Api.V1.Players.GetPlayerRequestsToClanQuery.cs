@@ -36,15 +36,15 @@ public sealed partial class ProtoSerializer {
         // leaves the wire unchanged, but any value outside these five throws rather than being
         // sent.
         if(enumValueToTransform == VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Cms_UNKNOWN) {
-          ProtoWriter.WriteInt32(((int)0), writer);
+          ProtoWriter.WriteInt32(0, writer);
         } else if(enumValueToTransform == VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Cms_INVITED) {
-          ProtoWriter.WriteInt32(((int)1), writer);
+          ProtoWriter.WriteInt32(1, writer);
         } else if(enumValueToTransform == VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Cms_REQUESTED) {
-          ProtoWriter.WriteInt32(((int)2), writer);
+          ProtoWriter.WriteInt32(2, writer);
         } else if(enumValueToTransform == VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Cms_ACCEPTED) {
-          ProtoWriter.WriteInt32(((int)3), writer);
+          ProtoWriter.WriteInt32(3, writer);
         } else if(enumValueToTransform == VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Cms_KICKED) {
-          ProtoWriter.WriteInt32(((int)4), writer);
+          ProtoWriter.WriteInt32(4, writer);
         } else {
           ProtoWriter.ThrowEnumException(writer, enumValueToTransform);
         }

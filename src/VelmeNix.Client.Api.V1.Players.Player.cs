@@ -64,11 +64,11 @@ public sealed partial class ProtoSerializer {
         // The wire numbers are fixed: Unknown is 0, InBattle is 1 and Offline is 2. Any other
         // value throws.
         if(enumValueToTransform == VelmeNix.Client.Api.V1.Players.PlayerOnlineState.Pos_UNKNOWN) {
-          ProtoWriter.WriteInt32(((int)0), writer);
+          ProtoWriter.WriteInt32(0, writer);
         } else if(enumValueToTransform == VelmeNix.Client.Api.V1.Players.PlayerOnlineState.Pos_IN_BATTLE) {
-          ProtoWriter.WriteInt32(((int)1), writer);
+          ProtoWriter.WriteInt32(1, writer);
         } else if(enumValueToTransform == VelmeNix.Client.Api.V1.Players.PlayerOnlineState.Pos_OFFLINE) {
-          ProtoWriter.WriteInt32(((int)2), writer);
+          ProtoWriter.WriteInt32(2, writer);
         } else {
           ProtoWriter.ThrowEnumException(writer, enumValueToTransform);
         }
